@@ -1,4 +1,4 @@
-using EF.Core;
+using EF.Core.Model;
 using EF.Data;
 using System;
 using System.Data;
