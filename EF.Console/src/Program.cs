@@ -19,7 +19,7 @@ namespace EF.Console {
             System.Console.Write("You are current student");
             // Only an exact, case-sensitive "Yes" counts as current; anything else, including
             // "yes", gives false.
-            var isCurrent = System.Console.ReadLine() =="Yes"? true: false;
+            var isCurrent = System.Console.ReadLine() == "Yes";
 
             using (var db = new EFDbContext()) {
                 var student = new Student { Name = name, Age=age, IsCurrent = isCurrent};
